@@ -30,10 +30,6 @@ namespace protocol {
         get { return _is_update_needed; }
         set { _is_update_needed = value; }
       }
-      /// <summary>
-      /// Nickname min and max come as separate required fields; nothing here checks that min is not
-      /// greater than max.
-      /// </summary>
       private int _max_chat_message_length;
       [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"max_chat_message_length", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int max_chat_message_length
@@ -41,6 +37,10 @@ namespace protocol {
         get { return _max_chat_message_length; }
         set { _max_chat_message_length = value; }
       }
+      /// <summary>
+      /// Nickname min and max come as separate required fields; nothing here checks that min is not
+      /// greater than max.
+      /// </summary>
       private int _min_nickname_length;
       [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"min_nickname_length", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int min_nickname_length
